@@ -1,0 +1,10 @@
+/*
+ * Wraps a classifieds-site user record under one data property.
+ */
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        public OlxUserData data { get; set; }
+	}
+}
