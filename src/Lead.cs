@@ -1,0 +1,9 @@
+/*
+ * One lead that a session collected.
+ */
+namespace Obsalin
+{
+	public class Lead
+	{
+	}//Class
+}//Namespace

@@ -1,0 +1,9 @@
+/*
+ * One log entry of a session.
+ */
+namespace Obsalin
+{
+	public class Log
+	{
+	}//Class
+}//Namespace
